@@ -32,6 +32,7 @@ namespace RDMail
         private System.Windows.Forms.TextBox TBSMTPPassword;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.TextBox TBCHSettingFile;
+        private System.Windows.Forms.Button BTNCHSetting;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
 
         private System.ComponentModel.IContainer components = null;
@@ -63,6 +64,7 @@ namespace RDMail
             this.label7 = new System.Windows.Forms.Label();
             this.BTNDefaultPort = new System.Windows.Forms.Button();
             this.label8 = new System.Windows.Forms.Label();
+            this.BTNCHSetting = new System.Windows.Forms.Button();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.TBCHSettingFile = new System.Windows.Forms.TextBox();
             this.TBSMTPPassword = new System.Windows.Forms.TextBox();
@@ -168,6 +170,16 @@ namespace RDMail
             this.label8.TabIndex = 14;
             this.label8.Text = "チャンネル設定ファイル:";
             // 
+            // BTNCHSetting
+            // 
+            this.BTNCHSetting.Location = new System.Drawing.Point(222, 213);
+            this.BTNCHSetting.Name = "BTNCHSetting";
+            this.BTNCHSetting.Size = new System.Drawing.Size(50, 23);
+            this.BTNCHSetting.TabIndex = 16;
+            this.BTNCHSetting.Text = "参照...";
+            this.BTNCHSetting.UseVisualStyleBackColor = true;
+            this.BTNCHSetting.Click += new System.EventHandler(this.BTNCHSetting_Click);
+            // 
             // openFileDialog1
             // 
             this.openFileDialog1.FileName = "openFileDialog1";
@@ -177,7 +189,7 @@ namespace RDMail
             this.TBCHSettingFile.DataBindings.Add(new System.Windows.Forms.Binding("Text", Settings.Default, "CHSettingFile", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.TBCHSettingFile.Location = new System.Drawing.Point(128, 215);
             this.TBCHSettingFile.Name = "TBCHSettingFile";
-            this.TBCHSettingFile.Size = new System.Drawing.Size(135, 19);
+            this.TBCHSettingFile.Size = new System.Drawing.Size(90, 19);
             this.TBCHSettingFile.TabIndex = 15;
             this.TBCHSettingFile.Text = Settings.Default.CHSettingFile;
             // 
@@ -263,6 +275,7 @@ namespace RDMail
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 285);
+            this.Controls.Add(this.BTNCHSetting);
             this.Controls.Add(this.TBCHSettingFile);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.TBSMTPPassword);
