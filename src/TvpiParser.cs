@@ -39,60 +39,65 @@ namespace RDMail
         {
             // The file is Shift_JIS; reading it as UTF-8 would garble the Japanese text.
             reader = new StreamReader(tvpiPath, Encoding.GetEncoding("shift_jis"));
-            textLine = reader.ReadLine();
-
-            while (textLine != null)
+            try
             {
-                // Blank lines are skipped so the tokenizer never sees an empty string.
-                if (textLine != "")
-                {
-                    Tokenizer tokenizer = new Tokenizer(textLine);
-                    Token token = tokenizer.getToken();
-                    if (token.TokenType == TokenType.station)
-                    {
-                        station = token.Content;
-                    }
-                    else if (token.TokenType == TokenType.year)
-                    {
-                        year = token.Digit;
-                    }
-                    else if (token.TokenType == TokenType.month)
-                    {
-                        month = token.Digit;
-                    }
-                    else if (token.TokenType == TokenType.date)
-                    {
-                        // Year and month must already have been read: the date is built from them
-                        // here, so a day line before them uses zero and makes the DateTime
-                        // constructor throw.
-                        day = token.Digit;
-                        date = new DateTime(year, month, day);
-                    }
-                    else if (token.TokenType == TokenType.start)
-                    {
-                        startTime = token.Time;
-                    }
-                    else if (token.TokenType == TokenType.end)
-                    {
-                        endTime = token.Time;
-                    }
-                    else if (token.TokenType == TokenType.program_title)
-                    {
-                        programTitle = token.Content;
-                    }
-                    else if (token.TokenType == TokenType.program_subtitle)
-                    {
-                        programSubtitle = token.Content;
-                    }
-                    else if (token.TokenType == TokenType.performer)
-                    {
-                        performer = token.Content;
-                    }
-                }
                 textLine = reader.ReadLine();
+
+                while (textLine != null)
+                {
+                    // Blank lines are skipped so the tokenizer never sees an empty string.
+                    if (textLine != "")
+                    {
+                        Tokenizer tokenizer = new Tokenizer(textLine);
+                        Token token = tokenizer.getToken();
+                        if (token.TokenType == TokenType.station)
+                        {
+                            station = token.Content;
+                        }
+                        else if (token.TokenType == TokenType.year)
+                        {
+                            year = token.Digit;
+                        }
+                        else if (token.TokenType == TokenType.month)
+                        {
+                            month = token.Digit;
+                        }
+                        else if (token.TokenType == TokenType.date)
+                        {
+                            // Year and month must already have been read: the date is built from them
+                            // here, so a day line before them uses zero and makes the DateTime
+                            // constructor throw.
+                            day = token.Digit;
+                            date = new DateTime(year, month, day);
+                        }
+                        else if (token.TokenType == TokenType.start)
+                        {
+                            startTime = token.Time;
+                        }
+                        else if (token.TokenType == TokenType.end)
+                        {
+                            endTime = token.Time;
+                        }
+                        else if (token.TokenType == TokenType.program_title)
+                        {
+                            programTitle = token.Content;
+                        }
+                        else if (token.TokenType == TokenType.program_subtitle)
+                        {
+                            programSubtitle = token.Content;
+                        }
+                        else if (token.TokenType == TokenType.performer)
+                        {
+                            performer = token.Content;
+                        }
+                    }
+                    textLine = reader.ReadLine();
+                }
             }
-            // Not reached if a line throws, leaving the file open.
-            reader.Close();
+            finally
+            {
+                reader.Close();
+            }
         }
 
         public string Station

@@ -50,7 +50,11 @@ namespace RDMail.Tests
         public void DateBeforeYearAndMonthThrows()
         {
             write("date: 07", "year: 2026", "month: 05");
-            Assert.Throws<ArgumentOutOfRangeException>(() => new TvpiParser(path).parse());
+            TvpiParser parser = new TvpiParser(path);
+            Assert.Throws<ArgumentOutOfRangeException>(() => parser.parse());
+            // The file is closed even so: nothing else holds it.
+            new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+            GC.KeepAlive(parser);
         }
     }
 }
