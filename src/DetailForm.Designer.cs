@@ -7,9 +7,9 @@ namespace RDMail
 		private System.ComponentModel.IContainer components = null;
 
 		/// <summary>
-		/// Pulire le risorse in uso.
+		/// Clean up any resources being used.
 		/// </summary>
-		/// <param name="disposing">Se le risorse gestite devono essere eliminate true, in caso contrario false.</param>
+		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && (components != null))
@@ -19,7 +19,7 @@ namespace RDMail
 			base.Dispose(disposing);
 		}
 
-		#region Codice generato da Progettazione Windows Form
+		#region Windows Form Designer generated code
 
 		private void InitializeComponent()
 		{
